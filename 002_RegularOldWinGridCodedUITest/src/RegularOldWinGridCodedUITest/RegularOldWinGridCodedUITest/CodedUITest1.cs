@@ -3,7 +3,6 @@ using Infragistics.Win.CodedUITest.UIA.v13_1;
 using Microsoft.VisualStudio.TestTools.UITesting;
 using Microsoft.VisualStudio.TestTools.UITesting.WinControls;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
-using Microsoft.VisualStudio.TestTools.UITesting.WindowsRuntimeControls;
 using Microsoft.VisualStudio.TestTools.UITest.Extension;
 using Keyboard = Microsoft.VisualStudio.TestTools.UITesting.Keyboard;
 using Panel = Microsoft.VisualStudio.TestTools.UITesting.WinControls.WinPanel;

@@ -62,8 +62,8 @@ namespace CodedUITestNumber1
                 returnValues.Add(valp.Current.Value);
                 i++;
                 collection = itemContainer.FindItemByProperty(null, AutomationElement.AutomationIdProperty, i.ToString());
-                StringAssert.Contains(returnValues[2], AssertMethod1ExpectedValues.UIEditorEditAreaEditAutomationId, "That's not it!");
             }
+            StringAssert.Contains(returnValues[2], AssertMethod1ExpectedValues.UIEditorEditAreaEditAutomationId, "That's not it!");
         }
 
         public void RecordedMethod2()

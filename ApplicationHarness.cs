@@ -1,0 +1,39 @@
+using System.Threading;
+using System.Windows.Forms;
+using Microsoft.VisualStudio.TestTools.UnitTesting;
+using RegularOldWinGrid;
+
+/// <summary>
+/// Opens "Regular Old WinGrid" before each test, on its own STA thread, as a user opens the application
+/// before running a recorded test: the test starts once the window manager has activated the form.
+/// Closes the application afterwards.
+/// </summary>
+[TestClass]
+public static class ApplicationHarness
+{
+    private static Thread thread;
+
+    public static MainForm MainForm { get; private set; }
+
+    [GlobalTestInitialize]
+    public static void OpenApplication(TestContext context)
+    {
+        ManualResetEventSlim active = new ManualResetEventSlim();
+        thread = new Thread(() =>
+        {
+            MainForm = new MainForm();
+            MainForm.Activated += delegate { active.Set(); };
+            Application.Run(MainForm);
+        });
+        thread.SetApartmentState(ApartmentState.STA);
+        thread.Start();
+        active.Wait();
+    }
+
+    [GlobalTestCleanup]
+    public static void CloseApplication(TestContext context)
+    {
+        MainForm.Invoke(new MethodInvoker(Application.ExitThread));
+        thread.Join();
+    }
+}
