@@ -84,6 +84,7 @@ namespace RegularOldWinGrid
             list.Deactivate += delegate { list.Close(); };
             this.contactList = list;
             list.Show(this);
+            list.Activate();
         }
     }
 }
