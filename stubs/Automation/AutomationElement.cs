@@ -8,6 +8,7 @@ namespace System.Windows.Automation
     using System.Data;
     using System.Drawing;
     using System.Linq;
+    using System.Reflection;
     using System.Windows.Forms;
 
     public enum TreeScope
@@ -77,12 +78,18 @@ namespace System.Windows.Automation
 
         public object GetCurrentPattern(AutomationPattern pattern)
         {
-            BasePattern supported = this.patterns.FirstOrDefault(p => p.Id == pattern);
-            if (supported == null)
+            object supported;
+            if (!this.TryGetCurrentPattern(pattern, out supported))
             {
                 throw new InvalidOperationException("Unsupported pattern.");
             }
             return supported;
+        }
+
+        public bool TryGetCurrentPattern(AutomationPattern pattern, out object patternObject)
+        {
+            patternObject = this.patterns.FirstOrDefault(p => p.Id == pattern);
+            return patternObject != null;
         }
 
         internal Rectangle BoundingRectangle
@@ -135,16 +142,24 @@ namespace System.Windows.Automation
         private static AutomationElement Cell(DataGridView grid, DataGridViewRow row, DataGridViewColumn column, ItemContainerPattern items)
         {
             Func<Rectangle> area = () => grid.GetCellDisplayRectangle(column.Index, row.Index, false);
-            ScrollItemPattern scroll = new ScrollItemPattern(grid, () =>
-            {
-                if (grid.GetRowDisplayRectangle(row.Index, true).Height < row.Height)
-                {
-                    grid.FirstDisplayedScrollingRowIndex = row.Index;
-                }
-            });
+            ScrollItemPattern scroll = new ScrollItemPattern(grid, () => ScrollIntoView(grid, row));
             ValuePattern value = new ValuePattern(grid, () => Convert.ToString(row.Cells[column.Index].FormattedValue));
             AutomationElement editArea = new AutomationElement(grid, "Edit", "[Editor] Edit Area", area, Enumerable.Empty<AutomationElement>, items, scroll, value);
             return new AutomationElement(grid, "Edit", column.Index.ToString(), area, () => new[] { editArea }, items, scroll, value);
+        }
+
+        // Mono's DataGridView neither shows nor reports FirstDisplayedScrollingRowIndex: it shows the rows from its
+        // first_row_index on, and moves that only when its vertical scroll bar scrolls, to the row at the bar's value.
+        private static void ScrollIntoView(DataGridView grid, DataGridViewRow row)
+        {
+            int first = (int)typeof(DataGridView).GetField("first_row_index", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(grid);
+            if (row.Index >= first && row.Index < first + grid.DisplayedRowCount(false))
+            {
+                return;
+            }
+            ScrollBar bar = (ScrollBar)typeof(DataGridView).GetProperty("VerticalScrollBar", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(grid);
+            bar.Value = Math.Min(grid.Rows.Cast<DataGridViewRow>().Take(row.Index).Sum(r => r.Height), bar.Maximum - bar.LargeChange + 1);
+            typeof(ScrollBar).GetMethod("OnScroll", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(bar, new object[] { new ScrollEventArgs(ScrollEventType.ThumbPosition, bar.Value) });
         }
     }
 

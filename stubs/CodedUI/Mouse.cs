@@ -49,6 +49,12 @@ namespace Microsoft.VisualStudio.TestTools.UITesting
         private static Point At(UITestControl control, Point relativeCoordinate, out bool toApplication)
         {
             object found = control.Find();
+            AutomationElement element = found as AutomationElement;
+            object scroll;
+            if (element != null && element.TryGetCurrentPattern(ScrollItemPattern.Pattern, out scroll))
+            {
+                ((ScrollItemPattern)scroll).ScrollIntoView();
+            }
             Rectangle bounds = UiThread.Run(Application.OpenForms[0], () => control.Bounds(found));
             toApplication = !(found is WinControl.TitleBar);
             return new Point(bounds.X + relativeCoordinate.X, bounds.Y + relativeCoordinate.Y);
