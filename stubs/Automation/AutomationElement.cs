@@ -2,6 +2,7 @@
 // Its elements are this process's WinForms controls; a DataGridView publishes the tree of an Infragistics
 // UltraGrid: Custom (control name) > Custom "Data Area" > Tree > Header "Band Headers" > HeaderItems, and
 // DataItem "<index in the data source>" > Edit "<column index>" > Edit "[Editor] Edit Area".
+// The Tree holds the rows: it alone has an ItemContainerPattern.
 namespace System.Windows.Automation
 {
     using System.Collections.Generic;
@@ -121,31 +122,31 @@ namespace System.Windows.Automation
             Func<Rectangle> whole = () => grid.ClientRectangle;
             AutomationElement header = new AutomationElement(grid, "Header", "Band Headers", () => new Rectangle(0, 0, grid.ClientSize.Width, grid.ColumnHeadersHeight),
                 () => grid.Columns.Cast<DataGridViewColumn>().Select(column => new AutomationElement(grid, "HeaderItem", "[Column Header] " + column.Name,
-                    () => grid.GetCellDisplayRectangle(column.Index, -1, false), Enumerable.Empty<AutomationElement>, items)), items);
-            AutomationElement tree = new AutomationElement(grid, "Tree", "ColScrollRegion: 0, RowScrollRegion: 0", whole, () => new[] { header }.Concat(Rows(grid, items)), items);
-            AutomationElement dataArea = new AutomationElement(grid, "Custom", "Data Area", whole, () => new[] { tree }, items);
-            return new AutomationElement(grid, "Custom", grid.Name, whole, () => new[] { dataArea }, items);
+                    () => grid.GetCellDisplayRectangle(column.Index, -1, false), Enumerable.Empty<AutomationElement>)));
+            AutomationElement tree = new AutomationElement(grid, "Tree", "ColScrollRegion: 0, RowScrollRegion: 0", whole, () => new[] { header }.Concat(Rows(grid)), items);
+            AutomationElement dataArea = new AutomationElement(grid, "Custom", "Data Area", whole, () => new[] { tree });
+            return new AutomationElement(grid, "Custom", grid.Name, whole, () => new[] { dataArea });
         }
 
         // A row is named by its index in the data source, which stays the same when the grid is sorted.
-        internal static IEnumerable<AutomationElement> Rows(DataGridView grid, ItemContainerPattern items)
+        internal static IEnumerable<AutomationElement> Rows(DataGridView grid)
         {
             foreach (DataGridViewRow row in grid.Rows)
             {
                 DataRowView source = row.DataBoundItem as DataRowView;
                 int index = source == null ? row.Index : source.Row.Table.Rows.IndexOf(source.Row);
                 yield return new AutomationElement(grid, "DataItem", index.ToString(), () => grid.GetRowDisplayRectangle(row.Index, false),
-                    () => grid.Columns.Cast<DataGridViewColumn>().Select(column => Cell(grid, row, column, items)), items);
+                    () => grid.Columns.Cast<DataGridViewColumn>().Select(column => Cell(grid, row, column)));
             }
         }
 
-        private static AutomationElement Cell(DataGridView grid, DataGridViewRow row, DataGridViewColumn column, ItemContainerPattern items)
+        private static AutomationElement Cell(DataGridView grid, DataGridViewRow row, DataGridViewColumn column)
         {
             Func<Rectangle> area = () => grid.GetCellDisplayRectangle(column.Index, row.Index, false);
             ScrollItemPattern scroll = new ScrollItemPattern(grid, () => ScrollIntoView(grid, row));
             ValuePattern value = new ValuePattern(grid, () => Convert.ToString(row.Cells[column.Index].FormattedValue));
-            AutomationElement editArea = new AutomationElement(grid, "Edit", "[Editor] Edit Area", area, Enumerable.Empty<AutomationElement>, items, scroll, value);
-            return new AutomationElement(grid, "Edit", column.Index.ToString(), area, () => new[] { editArea }, items, scroll, value);
+            AutomationElement editArea = new AutomationElement(grid, "Edit", "[Editor] Edit Area", area, Enumerable.Empty<AutomationElement>, scroll, value);
+            return new AutomationElement(grid, "Edit", column.Index.ToString(), area, () => new[] { editArea }, scroll, value);
         }
 
         // Mono's DataGridView neither shows nor reports FirstDisplayedScrollingRowIndex: it shows the rows from its
@@ -186,7 +187,7 @@ namespace System.Windows.Automation
 
         public AutomationElement FindItemByProperty(AutomationElement startAfter, AutomationProperty property, object value)
         {
-            return UiThread.Run(this.grid, () => AutomationElement.Rows(this.grid, this)
+            return UiThread.Run(this.grid, () => AutomationElement.Rows(this.grid)
                 .SkipWhile(item => startAfter != null && item.Property("AutomationId") != startAfter.Property("AutomationId"))
                 .Skip(startAfter == null ? 0 : 1)
                 .FirstOrDefault(item => Equals(item.Property(property.Name), value)));

@@ -43,10 +43,10 @@ namespace CodedUITestNumber1
         
         public void AssertMethod1()
         {
-            Infragistics.Win.CodedUITest.UIA.v13_1.TestControls.UltraUiaEdit edit = this.UIRegularOldWinGridWindow.UIUltraGrid1Window1.UIUltraGrid1Custom.UIDataAreaCustom.UIColScrollRegion0RowSTree.UIAROUTDataItem.UIContactNameEdit.UIEditorEditAreaEdit;
+            Infragistics.Win.CodedUITest.UIA.v13_1.TestControls.UltraUiaTree tree = this.UIRegularOldWinGridWindow.UIUltraGrid1Window1.UIUltraGrid1Custom.UIDataAreaCustom.UIColScrollRegion0RowSTree;
             Int32 i = 0;
             List<string> returnValues = new List<string>();
-            AutomationElement target = edit.NativeElement as AutomationElement;
+            AutomationElement target = tree.NativeElement as AutomationElement;
             ItemContainerPattern itemContainer = target.GetCurrentPattern(ItemContainerPattern.Pattern) as ItemContainerPattern;
             AutomationElement collection = null;
 
@@ -82,7 +82,7 @@ namespace CodedUITestNumber1
             Int32 i = 0;
             List<string> returnValues = new List<string>();
 
-            AutomationElement target = uIEditorEditAreaEditInfo.NativeElement as AutomationElement;
+            AutomationElement target = this.UIRegularOldWinGridWindow.UIUltraGrid1Window.UIUltraGrid1Custom.UIDataAreaCustom.UIColScrollRegion0RowSTree.NativeElement as AutomationElement;
             ItemContainerPattern itemContainer = target.GetCurrentPattern(ItemContainerPattern.Pattern) as ItemContainerPattern;
             AutomationElement collection = null;
 
