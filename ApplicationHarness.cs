@@ -1,3 +1,4 @@
+using System;
 using System.Threading;
 using System.Windows.Forms;
 using Microsoft.VisualStudio.TestTools.UnitTesting;
@@ -5,8 +6,8 @@ using RegularOldWinGrid;
 
 /// <summary>
 /// Opens "Regular Old WinGrid" before each test, on its own STA thread, as a user opens the application
-/// before running a recorded test: the test starts once the window manager has activated the form.
-/// Closes the application afterwards.
+/// before running a recorded test: the test starts once the window manager has activated the form, and fails
+/// if it has not within a minute. Closes the application afterwards.
 /// </summary>
 [TestClass]
 public static class ApplicationHarness
@@ -27,7 +28,7 @@ public static class ApplicationHarness
         });
         thread.SetApartmentState(ApartmentState.STA);
         thread.Start();
-        active.Wait();
+        Assert.IsTrue(active.Wait(TimeSpan.FromMinutes(1)), "The window manager did not activate \"Regular Old WinGrid\".");
     }
 
     [GlobalTestCleanup]
