@@ -27,25 +27,20 @@ namespace CodedUITestProject1
             WinClient uIItemClient = this.UIItemWindow.UIItemWindow1.UIItemClient;
             
             // Drag 'Regular Old WinGrid' client by (-41, -114)
-            Point startDragPoint1 = new System.Drawing.Point(428, 320);
-            Mouse.StartDragging(uIRegularOldWinGridClient, startDragPoint1);
+            Mouse.StartDragging(uIRegularOldWinGridClient, new Point(428, 320));
             Mouse.StopDragging(uIRegularOldWinGridClient, -41, -114);
             
             // Click '[Editor] Edit Area' text box
-            Point pt = new System.Drawing.Point(57, 16);
-            Mouse.Click(uIEditorEditAreaEdit, pt);
+            Mouse.Click(uIEditorEditAreaEdit, new Point(57, 16));
             
             // Click '[Editor] Edit Area' text box
-            Point pt1 = new System.Drawing.Point(57, 9);
-            Mouse.Click(uIEditorEditAreaEdit1, pt1);
+            Mouse.Click(uIEditorEditAreaEdit1, new Point(57, 9));
             
             // Click '[Editor] Edit Area' text box
-            Point pt2 = new System.Drawing.Point(57, 10);
-            Mouse.Click(uIEditorEditAreaEdit2, pt2);
+            Mouse.Click(uIEditorEditAreaEdit2, new Point(57, 10));
             
             // Click client
-            Point pt3 = new System.Drawing.Point(61, 8);
-            Mouse.Click(uIItemClient, pt3);
+            Mouse.Click(uIItemClient, new Point(61, 8));
         }
         
         #region Properties
