@@ -22,23 +22,23 @@ namespace CodedUITestNumber1
         public void RecordedMethod1()
         {
             #region Variable Declarations
-            Infragistics.Win.CodedUITest.UIA.v13_1.TestControls.UltraUiaControl uIANATRDataItemInfo = this.UIRegularOldWinGridWindow.UIUltraGrid1Window.UIUltraGrid1Custom.UIDataAreaCustom.UIColScrollRegion0RowSTree.UIANATRDataItem;
-            Infragistics.Win.CodedUITest.UIA.v13_1.TestControls.UltraUiaEdit uIEditorEditAreaEditInfo = this.UIRegularOldWinGridWindow.UIUltraGrid1Window.UIUltraGrid1Custom1.UIDataAreaCustom.UIColScrollRegion0RowSTree.UIANTONDataItem.UIContactNameEdit.UIEditorEditAreaEdit;
-            Infragistics.Win.CodedUITest.UIA.v13_1.TestControls.UltraUiaEdit uIEditorEditAreaEdit1Info = this.UIRegularOldWinGridWindow.UIUltraGrid1Window.UIUltraGrid1Custom1.UIDataAreaCustom.UIColScrollRegion0RowSTree.UIAROUTDataItem.UIContactNameEdit.UIEditorEditAreaEdit;
-            Infragistics.Win.CodedUITest.UIA.v13_1.TestControls.UltraUiaEdit uIEditorEditAreaEdit2Info = this.UIRegularOldWinGridWindow.UIUltraGrid1Window.UIUltraGrid1Custom1.UIDataAreaCustom.UIColScrollRegion0RowSTree.UIBERGSDataItem.UIContactNameEdit.UIEditorEditAreaEdit;
+            Infragistics.Win.CodedUITest.UIA.v13_1.TestControls.UltraUiaControl uIANATRDataItem = this.UIRegularOldWinGridWindow.UIUltraGrid1Window.UIUltraGrid1Custom.UIDataAreaCustom.UIColScrollRegion0RowSTree.UIANATRDataItem;
+            Infragistics.Win.CodedUITest.UIA.v13_1.TestControls.UltraUiaEdit uIEditorEditAreaEdit = this.UIRegularOldWinGridWindow.UIUltraGrid1Window.UIUltraGrid1Custom1.UIDataAreaCustom.UIColScrollRegion0RowSTree.UIANTONDataItem.UIContactNameEdit.UIEditorEditAreaEdit;
+            Infragistics.Win.CodedUITest.UIA.v13_1.TestControls.UltraUiaEdit uIEditorEditAreaEdit1 = this.UIRegularOldWinGridWindow.UIUltraGrid1Window.UIUltraGrid1Custom1.UIDataAreaCustom.UIColScrollRegion0RowSTree.UIAROUTDataItem.UIContactNameEdit.UIEditorEditAreaEdit;
+            Infragistics.Win.CodedUITest.UIA.v13_1.TestControls.UltraUiaEdit uIEditorEditAreaEdit2 = this.UIRegularOldWinGridWindow.UIUltraGrid1Window.UIUltraGrid1Custom1.UIDataAreaCustom.UIColScrollRegion0RowSTree.UIBERGSDataItem.UIContactNameEdit.UIEditorEditAreaEdit;
             #endregion
 
             // Click 'UIANATRDataItem' control
-            Mouse.Click(uIANATRDataItemInfo, new Point(11, 13));
+            Mouse.Click(uIANATRDataItem, new Point(11, 13));
 
             // Click '[Editor] Edit Area' text box
-            Mouse.Click(uIEditorEditAreaEditInfo, new Point(37, 14));
+            Mouse.Click(uIEditorEditAreaEdit, new Point(37, 14));
 
             // Click '[Editor] Edit Area' text box
-            Mouse.Click(uIEditorEditAreaEdit1Info, new Point(35, 14));
+            Mouse.Click(uIEditorEditAreaEdit1, new Point(35, 14));
 
             // Click '[Editor] Edit Area' text box
-            Mouse.Click(uIEditorEditAreaEdit2Info, new Point(37, 15));
+            Mouse.Click(uIEditorEditAreaEdit2, new Point(37, 15));
         }
         
         public void AssertMethod1()
@@ -70,14 +70,14 @@ namespace CodedUITestNumber1
         {
             #region Variable Declarations
             WinTitleBar uIRegularOldWinGridTitleBar = this.UIRegularOldWinGridWindow.UIRegularOldWinGridTitleBar;
-            Infragistics.Win.CodedUITest.UIA.v13_1.TestControls.UltraUiaEdit uIEditorEditAreaEditInfo = this.UIRegularOldWinGridWindow.UIUltraGrid1Window.UIUltraGrid1Custom.UIDataAreaCustom.UIColScrollRegion0RowSTree.UIAROUTDataItem.UIContactNameEdit.UIEditorEditAreaEdit;
+            Infragistics.Win.CodedUITest.UIA.v13_1.TestControls.UltraUiaEdit uIEditorEditAreaEdit = this.UIRegularOldWinGridWindow.UIUltraGrid1Window.UIUltraGrid1Custom.UIDataAreaCustom.UIColScrollRegion0RowSTree.UIAROUTDataItem.UIContactNameEdit.UIEditorEditAreaEdit;
             #endregion
 
            // Click 'Regular Old WinGrid' title bar
             Mouse.Click(uIRegularOldWinGridTitleBar, new Point(385, 7));
 
             // Click '[Editor] Edit Area' text box
-            Mouse.Click(uIEditorEditAreaEditInfo, new Point(57, 11));
+            Mouse.Click(uIEditorEditAreaEdit, new Point(57, 11));
 
             Int32 i = 0;
             List<string> returnValues = new List<string>();
