@@ -48,20 +48,18 @@ namespace CodedUITestNumber1
             List<string> returnValues = new List<string>();
             AutomationElement target = tree.NativeElement as AutomationElement;
             ItemContainerPattern itemContainer = target.GetCurrentPattern(ItemContainerPattern.Pattern) as ItemContainerPattern;
-            AutomationElement collection = null;
-
-            collection = itemContainer.FindItemByProperty(null, AutomationElement.AutomationIdProperty, i.ToString());
-            while (collection != null)
+            AutomationElement row = itemContainer.FindItemByProperty(null, AutomationElement.AutomationIdProperty, i.ToString());
+            while (row != null)
             {
-                AutomationElementCollection rows = collection.FindAll(TreeScope.Children, Condition.TrueCondition);
-                var dataElement = rows[2];
+                AutomationElementCollection cells = row.FindAll(TreeScope.Children, Condition.TrueCondition);
+                var dataElement = cells[2];
                 ScrollItemPattern scroll = dataElement.GetCurrentPattern(ScrollItemPattern.Pattern) as ScrollItemPattern;
                 
                 scroll.ScrollIntoView();
                 ValuePattern valp = dataElement.GetCurrentPattern(ValuePattern.Pattern) as ValuePattern;
                 returnValues.Add(valp.Current.Value);
                 i++;
-                collection = itemContainer.FindItemByProperty(null, AutomationElement.AutomationIdProperty, i.ToString());
+                row = itemContainer.FindItemByProperty(null, AutomationElement.AutomationIdProperty, i.ToString());
             }
             StringAssert.Contains(returnValues[2], AssertMethod1ExpectedValues.UIEditorEditAreaEditAutomationId, "That's not it!");
         }
@@ -84,20 +82,18 @@ namespace CodedUITestNumber1
 
             AutomationElement target = this.UIRegularOldWinGridWindow.UIUltraGrid1Window.UIUltraGrid1Custom.UIDataAreaCustom.UIColScrollRegion0RowSTree.NativeElement as AutomationElement;
             ItemContainerPattern itemContainer = target.GetCurrentPattern(ItemContainerPattern.Pattern) as ItemContainerPattern;
-            AutomationElement collection = null;
-
-            collection = itemContainer.FindItemByProperty(null, AutomationElement.AutomationIdProperty, i.ToString());
-            while (collection != null)
+            AutomationElement row = itemContainer.FindItemByProperty(null, AutomationElement.AutomationIdProperty, i.ToString());
+            while (row != null)
             {
-                AutomationElementCollection rows = collection.FindAll(TreeScope.Children, Condition.TrueCondition);
-                var dataElement = rows[2];
+                AutomationElementCollection cells = row.FindAll(TreeScope.Children, Condition.TrueCondition);
+                var dataElement = cells[2];
                 ScrollItemPattern scroll = dataElement.GetCurrentPattern(ScrollItemPattern.Pattern) as ScrollItemPattern;
 
                 scroll.ScrollIntoView();
                 ValuePattern valp = dataElement.GetCurrentPattern(ValuePattern.Pattern) as ValuePattern;
                 returnValues.Add(valp.Current.Value);
                 i++;
-                collection = itemContainer.FindItemByProperty(null, AutomationElement.AutomationIdProperty, i.ToString());
+                row = itemContainer.FindItemByProperty(null, AutomationElement.AutomationIdProperty, i.ToString());
             }
       
         }
